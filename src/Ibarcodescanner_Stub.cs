@@ -1,4 +1,0 @@
-using Android.Runtime;
-
-namespace Com.Android.Scanner.Impl {
-}
