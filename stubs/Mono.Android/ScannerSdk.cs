@@ -35,6 +35,8 @@ namespace StandIn {
 		internal string Recent;
 		internal bool Scanning;
 
+		internal bool Active => (bool) Settings.GetValueOrDefault ("GetActive()Z", false);
+
 		internal void Reset ()
 		{
 			Settings.Clear ();
@@ -47,7 +49,7 @@ namespace StandIn {
 		/// <summary>A scan that is on decodes a barcode of an enabled type in front of the scanner, and ends.</summary>
 		internal void Decode ()
 		{
-			if (!Scanning || !(bool) Settings.GetValueOrDefault ("GetActive()Z", false) || Barcode == null || !Enabled.Contains (Barcode))
+			if (!Scanning || !Active || Barcode == null || !Enabled.Contains (Barcode))
 				return;
 			Recent = Barcode;
 			Scanning = false;
@@ -67,13 +69,7 @@ namespace StandIn {
 
 		internal int AllOn (Func<(string Name, int Number, bool Is2D), bool> group) => Types.Where (group).All (t => Enabled.Contains (t.Name)) ? 1 : 0;
 
-		internal bool SetType (string name, int value)
-		{
-			if (!Types.Any (t => t.Name == name))
-				return false;
-			SetTypes (t => t.Name == name, value != 0);
-			return true;
-		}
+		internal bool SetType (string name, int value) => TypeEnable (name) >= 0 && SetTypes (t => t.Name == name, value != 0);
 
 		internal int TypeEnable (string name) => !Types.Any (t => t.Name == name) ? -1 : Enabled.Contains (name) ? 1 : 0;
 	}
@@ -135,7 +131,7 @@ namespace StandIn {
 			case "getSupportCodeTypes()Ljava/util/List;": return ScannerDevice.Types.Select (t => t.Name).ToList ();
 			case "getRenctDecodeType()Ljava/lang/String;": return d.Recent;
 			case "beginScanAndDeocde()Z":
-				if (!(bool) Device ("GetActive()Z", a))
+				if (!d.Active)
 					return false;
 				d.Scanning = true;
 				d.Decode ();
