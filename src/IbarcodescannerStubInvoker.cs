@@ -49,7 +49,7 @@ namespace Com.Android.Scanner.Impl {
 		/// Java class backs this object runs the method.
 		/// </summary>
 		public override unsafe bool Active {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.android.scanner.impl']/interface[@name='Ibarcodescanner']/method[@name='getActive' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.android.scanner.impl']/interface[@name='Ibarcodescanner']/method[@name='GetActive' and count(parameter)=0]"
 			[Register ("GetActive", "()Z", "GetGetActiveHandler")]
 			get {
 				// This Java name starts with a capital G, unlike the other getters. It must stay

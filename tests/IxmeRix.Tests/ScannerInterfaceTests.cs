@@ -50,6 +50,7 @@ namespace IxmeRix.Tests {
 
 			var stub = (IbarcodescannerStub) ScannerHost.ServiceBinder;
 			Assert.Equal ("IbarcodescannerStubInvoker", stub.GetType ().Name);
+			Assert.True (stub.Active);
 			Assert.True (stub.SetScanMode (ReaderManager.EX25.ScanMode.SoftwareContinueMode));
 			Assert.Equal (ReaderManager.EX25.ScanMode.SoftwareContinueMode, reader.ScanMode);
 			Assert.Equal ("from the manager", stub.Prefix);
