@@ -97,8 +97,7 @@ namespace Com.Android.Scanner.Impl {
 			global::Android.OS.Parcel reply = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_reply, JniHandleOwnership.DoNotTransfer);
 			// The call goes through the virtual method, so a subclass override of OnTransact wins.
 			// If the override calls base, the Java onTransact runs.
-			bool __result = __this.OnTransact (code, data, reply, flags);
-			return __result;
+			return __this.OnTransact (code, data, reply, flags);
 		}
 #pragma warning restore 0169
 
@@ -147,8 +146,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetActive_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetActive (p0);
-			return __result;
+			return __this.SetActive (p0);
 		}
 #pragma warning restore 0169
 
@@ -171,8 +169,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_BeginScanAndDeocde (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.BeginScanAndDeocde ();
-			return __result;
+			return __this.BeginScanAndDeocde ();
 		}
 #pragma warning restore 0169
 
@@ -195,8 +192,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_DisableAll1DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.DisableAll1DCodeTypes ();
-			return __result;
+			return __this.DisableAll1DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -219,8 +215,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_DisableAll2DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.DisableAll2DCodeTypes ();
-			return __result;
+			return __this.DisableAll2DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -239,8 +234,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_DisableAllCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.DisableAllCodeTypes ();
-			return __result;
+			return __this.DisableAllCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -259,8 +253,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_EnableAll1DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.EnableAll1DCodeTypes ();
-			return __result;
+			return __this.EnableAll1DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -279,8 +272,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_EnableAll2DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.EnableAll2DCodeTypes ();
-			return __result;
+			return __this.EnableAll2DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -299,8 +291,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_EnableAllCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.EnableAllCodeTypes ();
-			return __result;
+			return __this.EnableAllCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -319,8 +310,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_EnableMenuBarSettings_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.EnableMenuBarSettings (p0);
-			return __result;
+			return __this.EnableMenuBarSettings (p0);
 		}
 #pragma warning restore 0169
 
@@ -339,8 +329,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetCode128Length_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.GetCode128Length (p0);
-			return __result;
+			return __this.GetCode128Length (p0);
 		}
 #pragma warning restore 0169
 
@@ -368,8 +357,7 @@ namespace Com.Android.Scanner.Impl {
 			// caller because of DoNotTransfer. Implementations should expect p0 to be null
 			// whenever Java passes null.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.GetCodeTypeEnable (p0);
-			return __result;
+			return __this.GetCodeTypeEnable (p0);
 		}
 #pragma warning restore 0169
 
@@ -392,8 +380,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetCodeTypeEnableByCodeNumb_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.GetCodeTypeEnableByCodeNumb (p0);
-			return __result;
+			return __this.GetCodeTypeEnableByCodeNumb (p0);
 		}
 #pragma warning restore 0169
 
@@ -416,8 +403,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_IsenableAll1DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.IsenableAll1DCodeTypes ();
-			return __result;
+			return __this.IsenableAll1DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -440,8 +426,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_IsenableAll2DCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.IsenableAll2DCodeTypes ();
-			return __result;
+			return __this.IsenableAll2DCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -460,8 +445,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_IsenableAllCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __result = __this.IsenableAllCodeTypes ();
-			return __result;
+			return __this.IsenableAllCodeTypes ();
 		}
 #pragma warning restore 0169
 
@@ -480,8 +464,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_ResetInitScan (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.ResetInitScan ();
-			return __result;
+			return __this.ResetInitScan ();
 		}
 #pragma warning restore 0169
 
@@ -500,8 +483,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetAimerIllumination_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetAimerIllumination (p0);
-			return __result;
+			return __this.SetAimerIllumination (p0);
 		}
 #pragma warning restore 0169
 
@@ -520,8 +502,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetCode128Length_ZI (IntPtr jnienv, IntPtr native__this, bool p0, int p1)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetCode128Length (p0, p1);
-			return __result;
+			return __this.SetCode128Length (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -547,8 +528,7 @@ namespace Com.Android.Scanner.Impl {
 			// The same string conversion rule as GetCodeTypeEnable applies: the reference is
 			// borrowed and the result may be null.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetCodeType (p0, p1);
-			return __result;
+			return __this.SetCodeType (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -570,8 +550,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetCodeTypeByCodeNumb_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetCodeTypeByCodeNumb (p0, p1);
-			return __result;
+			return __this.SetCodeTypeByCodeNumb (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -590,8 +569,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetDecodeTimeOut_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetDecodeTimeOut (p0);
-			return __result;
+			return __this.SetDecodeTimeOut (p0);
 		}
 #pragma warning restore 0169
 
@@ -610,8 +588,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetEnCodeValue_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetEnCodeValue (p0);
-			return __result;
+			return __this.SetEnCodeValue (p0);
 		}
 #pragma warning restore 0169
 
@@ -630,8 +607,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetExposureValue_ZI (IntPtr jnienv, IntPtr native__this, bool p0, int p1)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetExposureValue (p0, p1);
-			return __result;
+			return __this.SetExposureValue (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -654,8 +630,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetLightIntensity_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetLightIntensity (p0);
-			return __result;
+			return __this.SetLightIntensity (p0);
 		}
 #pragma warning restore 0169
 
@@ -674,8 +649,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetPicklistMode_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetPicklistMode (p0);
-			return __result;
+			return __this.SetPicklistMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -694,8 +668,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetRedundancyLevel_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetRedundancyLevel (p0);
-			return __result;
+			return __this.SetRedundancyLevel (p0);
 		}
 #pragma warning restore 0169
 
@@ -714,8 +687,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetSaveDecodeImage_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetSaveDecodeImage (p0);
-			return __result;
+			return __this.SetSaveDecodeImage (p0);
 		}
 #pragma warning restore 0169
 
@@ -734,8 +706,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetScanMode_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetScanMode (p0);
-			return __result;
+			return __this.SetScanMode (p0);
 		}
 #pragma warning restore 0169
 
@@ -754,8 +725,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetSoftContinuesoftbetweenTime_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetSoftContinuesoftbetweenTime (p0);
-			return __result;
+			return __this.SetSoftContinuesoftbetweenTime (p0);
 		}
 #pragma warning restore 0169
 
@@ -797,8 +767,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetTransmitCode_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetTransmitCode (p0);
-			return __result;
+			return __this.SetTransmitCode (p0);
 		}
 #pragma warning restore 0169
 
@@ -817,8 +786,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_SetUPCAModel_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.SetUPCAModel (p0);
-			return __result;
+			return __this.SetUPCAModel (p0);
 		}
 #pragma warning restore 0169
 
@@ -837,8 +805,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_StopScanAndDecode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.StopScanAndDecode ();
-			return __result;
+			return __this.StopScanAndDecode ();
 		}
 #pragma warning restore 0169
 
@@ -916,8 +883,7 @@ namespace Com.Android.Scanner.Impl {
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The getter of Active is exposed to Java as a method named GetActive. That name comes
 			// from the Register attribute on the accessor, not from the property name.
-			bool __retval = __this.Active;
-			return __retval;
+			return __this.Active;
 		}
 #pragma warning restore 0169
 
@@ -942,8 +908,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetAimerIllumination (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.AimerIllumination;
-			return __retval;
+			return __this.AimerIllumination;
 		}
 #pragma warning restore 0169
 
@@ -964,8 +929,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetDecodeTimeOut (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.DecodeTimeOut;
-			return __retval;
+			return __this.DecodeTimeOut;
 		}
 #pragma warning restore 0169
 
@@ -986,8 +950,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetEnCodeValue (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.EnCodeValue;
-			return __retval;
+			return __this.EnCodeValue;
 		}
 #pragma warning restore 0169
 
@@ -1008,10 +971,9 @@ namespace Com.Android.Scanner.Impl {
 		static IntPtr n_GetEnableCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<string> __retval = __this.EnableCodeTypes;
 			// The managed list is converted into a java.util.List reference for the Java caller.
 			// The subclass owns the managed list it returns.
-			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__retval);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.EnableCodeTypes);
 		}
 #pragma warning restore 0169
 
@@ -1038,8 +1000,7 @@ namespace Com.Android.Scanner.Impl {
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The getter and setter of EnableScankey are separate Java methods, isEnableScankey
 			// and setEnableScankey. Each has its own connector.
-			bool __retval = __this.EnableScankey;
-			return __retval;
+			return __this.EnableScankey;
 		}
 #pragma warning restore 0169
 
@@ -1084,8 +1045,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetEndCharMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.EndCharMode;
-			return __retval;
+			return __this.EndCharMode;
 		}
 #pragma warning restore 0169
 
@@ -1126,8 +1086,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetExposureMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.ExposureMode;
-			return __retval;
+			return __this.ExposureMode;
 		}
 #pragma warning restore 0169
 
@@ -1148,8 +1107,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetExposureValue (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.ExposureValue;
-			return __retval;
+			return __this.ExposureValue;
 		}
 #pragma warning restore 0169
 
@@ -1170,8 +1128,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_IsEnableMenuBarSettings (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __retval = __this.IsEnableMenuBarSettings;
-			return __retval;
+			return __this.IsEnableMenuBarSettings;
 		}
 #pragma warning restore 0169
 
@@ -1192,8 +1149,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_IsFilterSpaceOn (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __retval = __this.IsFilterSpaceOn;
-			return __retval;
+			return __this.IsFilterSpaceOn;
 		}
 #pragma warning restore 0169
 
@@ -1214,8 +1170,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_IsSaveDecodeImage (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __retval = __this.IsSaveDecodeImage;
-			return __retval;
+			return __this.IsSaveDecodeImage;
 		}
 #pragma warning restore 0169
 
@@ -1236,8 +1191,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_IsSoundOn (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __retval = __this.IsSoundOn;
-			return __retval;
+			return __this.IsSoundOn;
 		}
 #pragma warning restore 0169
 
@@ -1258,8 +1212,7 @@ namespace Com.Android.Scanner.Impl {
 		static bool n_IsVibrationOn (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __retval = __this.IsVibrationOn;
-			return __retval;
+			return __this.IsVibrationOn;
 		}
 #pragma warning restore 0169
 
@@ -1280,8 +1233,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetLightIntensity (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.LightIntensity;
-			return __retval;
+			return __this.LightIntensity;
 		}
 #pragma warning restore 0169
 
@@ -1302,8 +1254,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetOutPutMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.OutPutMode;
-			return __retval;
+			return __this.OutPutMode;
 		}
 #pragma warning restore 0169
 
@@ -1344,8 +1295,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetPicklistMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.PicklistMode;
-			return __retval;
+			return __this.PicklistMode;
 		}
 #pragma warning restore 0169
 
@@ -1366,10 +1316,9 @@ namespace Com.Android.Scanner.Impl {
 		static IntPtr n_GetPostfix (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string __retval = __this.Postfix;
 			// The returned string is converted into a new Java string reference, which the Java
 			// caller receives as the method result.
-			return JNIEnv.NewString (__retval);
+			return JNIEnv.NewString (__this.Postfix);
 		}
 #pragma warning restore 0169
 
@@ -1415,8 +1364,7 @@ namespace Com.Android.Scanner.Impl {
 		static IntPtr n_GetPrefix (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string __retval = __this.Prefix;
-			return JNIEnv.NewString (__retval);
+			return JNIEnv.NewString (__this.Prefix);
 		}
 #pragma warning restore 0169
 
@@ -1457,8 +1405,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetRedundancyLevel (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.RedundancyLevel;
-			return __retval;
+			return __this.RedundancyLevel;
 		}
 #pragma warning restore 0169
 
@@ -1481,8 +1428,7 @@ namespace Com.Android.Scanner.Impl {
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The getter exposes a Java method named getRenctDecodeType. That exact name must be
 			// kept in the attribute below.
-			string __retval = __this.RenctDecodeType;
-			return JNIEnv.NewString (__retval);
+			return JNIEnv.NewString (__this.RenctDecodeType);
 		}
 #pragma warning restore 0169
 
@@ -1507,8 +1453,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetScanMode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.ScanMode;
-			return __retval;
+			return __this.ScanMode;
 		}
 #pragma warning restore 0169
 
@@ -1529,8 +1474,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetSoftContinuesoftbetweenTime (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.SoftContinuesoftbetweenTime;
-			return __retval;
+			return __this.SoftContinuesoftbetweenTime;
 		}
 #pragma warning restore 0169
 
@@ -1551,10 +1495,9 @@ namespace Com.Android.Scanner.Impl {
 		static IntPtr n_GetSupportCodeTypes (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<string> __retval = __this.SupportCodeTypes;
 			// This uses the same list conversion as EnableCodeTypes. The implementation returns a
 			// managed IList<string>.
-			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__retval);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.SupportCodeTypes);
 		}
 #pragma warning restore 0169
 
@@ -1575,8 +1518,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetTransmitCode (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.TransmitCode;
-			return __retval;
+			return __this.TransmitCode;
 		}
 #pragma warning restore 0169
 
@@ -1597,8 +1539,7 @@ namespace Com.Android.Scanner.Impl {
 		static int n_GetUPCAModel (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Android.Scanner.Impl.IbarcodescannerStub __this = global::Java.Lang.Object.GetObject<global::Com.Android.Scanner.Impl.IbarcodescannerStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __retval = __this.UPCAModel;
-			return __retval;
+			return __this.UPCAModel;
 		}
 #pragma warning restore 0169
 
