@@ -73,7 +73,7 @@ namespace Com.Android.Scanner.Impl
         {
             // GetObjectClass returns the runtime class of the wrapped object, not the interface
             // class. Every method ID below is resolved against that implementing class.
-            IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+            IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
             // A local reference is valid only until the current JNI frame returns. It is promoted
             // to a global reference before it is stored in a field that outlives the constructor.
             this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -1069,8 +1069,7 @@ namespace Com.Android.Scanner.Impl
                 id_SetActive_Z = JNIEnv.GetMethodID (class_ref, "SetActive", "(Z)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            // The cast reaches the same Handle that the members without a cast use.
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_SetActive_Z, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_SetActive_Z, __args);
         }
 
         static Delegate GetBeginScanAndDeocdeHandler ()
@@ -1244,7 +1243,7 @@ namespace Com.Android.Scanner.Impl
                 id_enableMenuBarSettings_Z = JNIEnv.GetMethodID (class_ref, "enableMenuBarSettings", "(Z)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_enableMenuBarSettings_Z, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_enableMenuBarSettings_Z, __args);
         }
 
         static Delegate GetGetCode128Length_ZHandler ()
@@ -1270,7 +1269,7 @@ namespace Com.Android.Scanner.Impl
                 id_getCode128Length_Z = JNIEnv.GetMethodID (class_ref, "getCode128Length", "(Z)I");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCode128Length_Z, __args);
+            return JNIEnv.CallIntMethod (Handle, id_getCode128Length_Z, __args);
         }
 
         static Delegate GetGetCodeTypeEnable_Ljava_lang_String_Handler ()
@@ -1300,7 +1299,7 @@ namespace Com.Android.Scanner.Impl
             __args [0] = new JValue (native_p0);
             // The result is kept in a local so the temporary Java string can be deleted before
             // returning.
-            int __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCodeTypeEnable_Ljava_lang_String_, __args);
+            int __ret = JNIEnv.CallIntMethod (Handle, id_getCodeTypeEnable_Ljava_lang_String_, __args);
             JNIEnv.DeleteLocalRef (native_p0);
             return __ret;
         }
@@ -1327,7 +1326,7 @@ namespace Com.Android.Scanner.Impl
                 id_getCodeTypeEnableByCodeNumb_I = JNIEnv.GetMethodID (class_ref, "getCodeTypeEnableByCodeNumb", "(I)I");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCodeTypeEnableByCodeNumb_I, __args);
+            return JNIEnv.CallIntMethod (Handle, id_getCodeTypeEnableByCodeNumb_I, __args);
         }
 
         static Delegate GetIsenableAll1DCodeTypesHandler ()
@@ -1445,7 +1444,7 @@ namespace Com.Android.Scanner.Impl
                 id_setAimerIllumination_I = JNIEnv.GetMethodID (class_ref, "setAimerIllumination", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setAimerIllumination_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setAimerIllumination_I, __args);
         }
 
         static Delegate GetSetCode128Length_ZIHandler ()
@@ -1472,7 +1471,7 @@ namespace Com.Android.Scanner.Impl
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setCode128Length_ZI, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setCode128Length_ZI, __args);
         }
 
         static Delegate GetSetCodeType_Ljava_lang_String_IHandler ()
@@ -1503,7 +1502,7 @@ namespace Com.Android.Scanner.Impl
             __args [1] = new JValue (p1);
             // The boolean result is kept first so the temporary Java string can be released before
             // the method returns.
-            bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setCodeType_Ljava_lang_String_I, __args);
+            bool __ret = JNIEnv.CallBooleanMethod (Handle, id_setCodeType_Ljava_lang_String_I, __args);
             JNIEnv.DeleteLocalRef (native_p0);
             return __ret;
         }
@@ -1532,7 +1531,7 @@ namespace Com.Android.Scanner.Impl
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setCodeTypeByCodeNumb_II, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setCodeTypeByCodeNumb_II, __args);
         }
 
         static Delegate GetSetDecodeTimeOut_IHandler ()
@@ -1557,7 +1556,7 @@ namespace Com.Android.Scanner.Impl
                 id_setDecodeTimeOut_I = JNIEnv.GetMethodID (class_ref, "setDecodeTimeOut", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setDecodeTimeOut_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setDecodeTimeOut_I, __args);
         }
 
         static Delegate GetSetEnCodeValue_IHandler ()
@@ -1582,7 +1581,7 @@ namespace Com.Android.Scanner.Impl
                 id_setEnCodeValue_I = JNIEnv.GetMethodID (class_ref, "setEnCodeValue", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setEnCodeValue_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setEnCodeValue_I, __args);
         }
 
         static Delegate GetSetExposureValue_ZIHandler ()
@@ -1609,7 +1608,7 @@ namespace Com.Android.Scanner.Impl
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setExposureValue_ZI, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setExposureValue_ZI, __args);
         }
 
         static Delegate GetSetLightIntensity_IHandler ()
@@ -1634,7 +1633,7 @@ namespace Com.Android.Scanner.Impl
                 id_setLightIntensity_I = JNIEnv.GetMethodID (class_ref, "setLightIntensity", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setLightIntensity_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setLightIntensity_I, __args);
         }
 
         static Delegate GetSetPicklistMode_IHandler ()
@@ -1659,7 +1658,7 @@ namespace Com.Android.Scanner.Impl
                 id_setPicklistMode_I = JNIEnv.GetMethodID (class_ref, "setPicklistMode", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setPicklistMode_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setPicklistMode_I, __args);
         }
 
         static Delegate GetSetRedundancyLevel_IHandler ()
@@ -1684,7 +1683,7 @@ namespace Com.Android.Scanner.Impl
                 id_setRedundancyLevel_I = JNIEnv.GetMethodID (class_ref, "setRedundancyLevel", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setRedundancyLevel_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setRedundancyLevel_I, __args);
         }
 
         static Delegate GetSetSaveDecodeImage_ZHandler ()
@@ -1709,7 +1708,7 @@ namespace Com.Android.Scanner.Impl
                 id_setSaveDecodeImage_Z = JNIEnv.GetMethodID (class_ref, "setSaveDecodeImage", "(Z)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setSaveDecodeImage_Z, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setSaveDecodeImage_Z, __args);
         }
 
         static Delegate GetSetScanMode_IHandler ()
@@ -1734,7 +1733,7 @@ namespace Com.Android.Scanner.Impl
                 id_setScanMode_I = JNIEnv.GetMethodID (class_ref, "setScanMode", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setScanMode_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setScanMode_I, __args);
         }
 
         static Delegate GetSetSoftContinuesoftbetweenTime_IHandler ()
@@ -1759,7 +1758,7 @@ namespace Com.Android.Scanner.Impl
                 id_setSoftContinuesoftbetweenTime_I = JNIEnv.GetMethodID (class_ref, "setSoftContinuesoftbetweenTime", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setSoftContinuesoftbetweenTime_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setSoftContinuesoftbetweenTime_I, __args);
         }
 
         static Delegate GetSetStatusBarExpansion_ZHandler ()
@@ -1784,7 +1783,7 @@ namespace Com.Android.Scanner.Impl
                 id_setStatusBarExpansion_Z = JNIEnv.GetMethodID (class_ref, "setStatusBarExpansion", "(Z)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStatusBarExpansion_Z, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setStatusBarExpansion_Z, __args);
         }
 
         static Delegate GetSetTransmitCode_IHandler ()
@@ -1809,7 +1808,7 @@ namespace Com.Android.Scanner.Impl
                 id_setTransmitCode_I = JNIEnv.GetMethodID (class_ref, "setTransmitCode", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setTransmitCode_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setTransmitCode_I, __args);
         }
 
         static Delegate GetSetUPCAModel_IHandler ()
@@ -1834,7 +1833,7 @@ namespace Com.Android.Scanner.Impl
                 id_setUPCAModel_I = JNIEnv.GetMethodID (class_ref, "setUPCAModel", "(I)Z");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setUPCAModel_I, __args);
+            return JNIEnv.CallBooleanMethod (Handle, id_setUPCAModel_I, __args);
         }
 
         static Delegate GetStopScanAndDecodeHandler ()
@@ -1882,7 +1881,7 @@ namespace Com.Android.Scanner.Impl
                 id_turnOnorOffFilterSpace_Z = JNIEnv.GetMethodID (class_ref, "turnOnorOffFilterSpace", "(Z)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_turnOnorOffFilterSpace_Z, __args);
+            JNIEnv.CallVoidMethod (Handle, id_turnOnorOffFilterSpace_Z, __args);
         }
 
         static Delegate GetTurnOnorOffSound_ZHandler ()
@@ -1907,7 +1906,7 @@ namespace Com.Android.Scanner.Impl
                 id_turnOnorOffSound_Z = JNIEnv.GetMethodID (class_ref, "turnOnorOffSound", "(Z)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_turnOnorOffSound_Z, __args);
+            JNIEnv.CallVoidMethod (Handle, id_turnOnorOffSound_Z, __args);
         }
 
         static Delegate GetTurnOnorOffVibration_ZHandler ()
@@ -1932,7 +1931,7 @@ namespace Com.Android.Scanner.Impl
                 id_turnOnorOffVibration_Z = JNIEnv.GetMethodID (class_ref, "turnOnorOffVibration", "(Z)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_turnOnorOffVibration_Z, __args);
+            JNIEnv.CallVoidMethod (Handle, id_turnOnorOffVibration_Z, __args);
         }
 
         static Delegate GetAsBinderHandler ()

@@ -111,10 +111,9 @@ namespace Com.Android.Scanner.Impl {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (code);
-				// Null data or reply becomes a zero handle, and Java sees null. Both casts require
-				// Java.Lang.Object-derived parcels.
-				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
-				__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+				// Null data or reply becomes a zero handle, and Java sees null.
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
+				__args [2] = new JniArgumentValue ((reply == null) ? IntPtr.Zero : reply.Handle);
 				__args [3] = new JniArgumentValue (flags);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", this, __args);
 			} finally {

@@ -1429,7 +1429,7 @@ namespace Com.Android.Scanner.Impl
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Null is sent as IntPtr.Zero. Otherwise only the raw handle is passed, so the
 				// managed wrapper is no longer referenced once Handle has been read.
-				__args [0] = new JniArgumentValue (nContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) nContext).Handle);
+				__args [0] = new JniArgumentValue (nContext == null ? IntPtr.Zero : nContext.Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Without KeepAlive the collector could finalize nContext while Java still uses
