@@ -2123,131 +2123,131 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='AZTEC']"
 				[Register ("AZTEC")]
-				public const short Aztec = (short) 31;
+				public const short Aztec = 31;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='Codablock_A']"
 				[Register ("Codablock_A")]
-				public const short CodablockA = (short) 22;
+				public const short CodablockA = 22;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='Codablock_F']"
 				[Register ("Codablock_F")]
-				public const short CodablockF = (short) 23;
+				public const short CodablockF = 23;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='Code_128_Emulation']"
 				[Register ("Code_128_Emulation")]
-				public const short Code128Emulation = (short) 45;
+				public const short Code128Emulation = 45;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='DATAMATRIX']"
 				[Register ("DATAMATRIX")]
-				public const short Datamatrix = (short) 29;
+				public const short Datamatrix = 29;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GS1_128']"
 				[Register ("GS1_128")]
-				public const short Gs1128 = (short) 20;
+				public const short Gs1128 = 20;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GS1_Composite_C_AB']"
 				[Register ("GS1_Composite_C_AB")]
-				public const short GS1CompositeCAB = (short) 52;
+				public const short GS1CompositeCAB = 52;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GS1_Composite_C_C']"
 				[Register ("GS1_Composite_C_C")]
-				public const short GS1CompositeCC = (short) 53;
+				public const short GS1CompositeCC = 53;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GSI_DATABAR_EXPANDED']"
 				[Register ("GSI_DATABAR_EXPANDED")]
-				public const short GsiDatabarExpanded = (short) 15;
+				public const short GsiDatabarExpanded = 15;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GSI_DATABAR_LIMITED']"
 				[Register ("GSI_DATABAR_LIMITED")]
-				public const short GsiDatabarLimited = (short) 14;
+				public const short GsiDatabarLimited = 14;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='GSI_DATABAR_OMNIDIRECTIONAL']"
 				[Register ("GSI_DATABAR_OMNIDIRECTIONAL")]
-				public const short GsiDatabarOmnidirectional = (short) 13;
+				public const short GsiDatabarOmnidirectional = 13;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='MATRIX_2_OF_5']"
 				[Register ("MATRIX_2_OF_5")]
-				public const short Matrix2Of5 = (short) 18;
+				public const short Matrix2Of5 = 18;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='MaxiCode']"
 				[Register ("MaxiCode")]
-				public const short MaxiCode = (short) 30;
+				public const short MaxiCode = 30;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='PDF417']"
 				[Register ("PDF417")]
-				public const short Pdf417 = (short) 24;
+				public const short Pdf417 = 24;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='Plessey_Code']"
 				[Register ("Plessey_Code")]
-				public const short PlesseyCode = (short) 12;
+				public const short PlesseyCode = 12;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='QRCODE']"
 				[Register ("QRCODE")]
-				public const short Qrcode = (short) 28;
+				public const short Qrcode = 28;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='STANDARD_2_OF_5']"
 				[Register ("STANDARD_2_OF_5")]
-				public const short Standard2Of5 = (short) 51;
+				public const short Standard2Of5 = 51;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='TELEPEN']"
 				[Register ("TELEPEN")]
-				public const short Telepen = (short) 21;
+				public const short Telepen = 21;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='TLC39']"
 				[Register ("TLC39")]
-				public const short Tlc39 = (short) 27;
+				public const short Tlc39 = 27;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='UPCE1']"
 				[Register ("UPCE1")]
-				public const short Upce1 = (short) 33;
+				public const short Upce1 = 33;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.BarCodeType']/field[@name='UPDF']"
 				[Register ("UPDF")]
-				public const short Updf = (short) 25;
+				public const short Updf = 25;
 
 				/// <summary>
 				/// The member table is declared after the constants, but constants are fixed at
@@ -2303,15 +2303,15 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.EX25.ScanMode']/field[@name='Software_Continue_Mode']"
 				[Register ("Software_Continue_Mode")]
-				public const short SoftwareContinueMode = (short) 5;
+				public const short SoftwareContinueMode = 5;
 
 				/// <summary>
 				/// EX25.ScanMode: NormalMode 0 and DelayScanMode 6 match every other ScanMode group
@@ -2412,127 +2412,127 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='AZTEC']"
 				[Register ("AZTEC")]
-				public const short Aztec = (short) 31;
+				public const short Aztec = 31;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='Bookland_EAN']"
 				[Register ("Bookland_EAN")]
-				public const short BooklandEAN = (short) 34;
+				public const short BooklandEAN = 34;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CLSI_Editing']"
 				[Register ("CLSI_Editing")]
-				public const short CLSIEditing = (short) 42;
+				public const short CLSIEditing = 42;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='Code_128_Emulation']"
 				[Register ("Code_128_Emulation")]
-				public const short Code128Emulation = (short) 45;
+				public const short Code128Emulation = 45;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='Coupon']"
 				[Register ("Coupon")]
-				public const short Coupon = (short) 35;
+				public const short Coupon = 35;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='DATAMATRIX']"
 				[Register ("DATAMATRIX")]
-				public const short Datamatrix = (short) 29;
+				public const short Datamatrix = 29;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='Discrete_2_of_5']"
 				[Register ("Discrete_2_of_5")]
-				public const short Discrete2Of5 = (short) 37;
+				public const short Discrete2Of5 = 37;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='EAN_128']"
 				[Register ("EAN_128")]
-				public const short Ean128 = (short) 36;
+				public const short Ean128 = 36;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 19;
+				public const short Isbt128 = 19;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='MAXICODE']"
 				[Register ("MAXICODE")]
-				public const short Maxicode = (short) 30;
+				public const short Maxicode = 30;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='MICROQR']"
 				[Register ("MICROQR")]
-				public const short Microqr = (short) 44;
+				public const short Microqr = 44;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='NOTIS_Editing']"
 				[Register ("NOTIS_Editing")]
-				public const short NOTISEditing = (short) 43;
+				public const short NOTISEditing = 43;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='PDF417']"
 				[Register ("PDF417")]
-				public const short Pdf417 = (short) 24;
+				public const short Pdf417 = 24;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='QRCODE']"
 				[Register ("QRCODE")]
-				public const short Qrcode = (short) 28;
+				public const short Qrcode = 28;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='RSS_14']"
 				[Register ("RSS_14")]
-				public const short Rss14 = (short) 39;
+				public const short Rss14 = 39;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='RSS_Expanded']"
 				[Register ("RSS_Expanded")]
-				public const short RSSExpanded = (short) 41;
+				public const short RSSExpanded = 41;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='RSS_Limited']"
 				[Register ("RSS_Limited")]
-				public const short RSSLimited = (short) 40;
+				public const short RSSLimited = 40;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='Trioptic_Code']"
 				[Register ("Trioptic_Code")]
-				public const short TriopticCode = (short) 5;
+				public const short TriopticCode = 5;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='UPC_E1']"
 				[Register ("UPC_E1")]
-				public const short UpcE1 = (short) 33;
+				public const short UpcE1 = 33;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.HSE4750.BarCodeType']/field[@name='UPDF']"
 				[Register ("UPDF")]
-				public const short Updf = (short) 25;
+				public const short Updf = 25;
 
 				/// <summary>
 				/// HSE4750 numbers overlap EX25 for the shared basics (CODE39 0, UPCA 1, CODE128 8)
@@ -2633,127 +2633,127 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='AZTEC']"
 				[Register ("AZTEC")]
-				public const short Aztec = (short) 31;
+				public const short Aztec = 31;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='Chinese_Sensible_Code']"
 				[Register ("Chinese_Sensible_Code")]
-				public const short ChineseSensibleCode = (short) 32;
+				public const short ChineseSensibleCode = 32;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='Codablock_A']"
 				[Register ("Codablock_A")]
-				public const short CodablockA = (short) 22;
+				public const short CodablockA = 22;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='Codablock_F']"
 				[Register ("Codablock_F")]
-				public const short CodablockF = (short) 23;
+				public const short CodablockF = 23;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='DATAMATRIX']"
 				[Register ("DATAMATRIX")]
-				public const short Datamatrix = (short) 29;
+				public const short Datamatrix = 29;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='GS1_128']"
 				[Register ("GS1_128")]
-				public const short Gs1128 = (short) 20;
+				public const short Gs1128 = 20;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='GS1_Composite_Codes']"
 				[Register ("GS1_Composite_Codes")]
-				public const short GS1CompositeCodes = (short) 26;
+				public const short GS1CompositeCodes = 26;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='GSI_DATABAR_EXPANDED']"
 				[Register ("GSI_DATABAR_EXPANDED")]
-				public const short GsiDatabarExpanded = (short) 15;
+				public const short GsiDatabarExpanded = 15;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='GSI_DATABAR_LIMITED']"
 				[Register ("GSI_DATABAR_LIMITED")]
-				public const short GsiDatabarLimited = (short) 14;
+				public const short GsiDatabarLimited = 14;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='GSI_DATABAR_OMNIDIRECTIONAL']"
 				[Register ("GSI_DATABAR_OMNIDIRECTIONAL")]
-				public const short GsiDatabarOmnidirectional = (short) 13;
+				public const short GsiDatabarOmnidirectional = 13;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='HONG_KONG_2_OF_5']"
 				[Register ("HONG_KONG_2_OF_5")]
-				public const short HongKong2Of5 = (short) 17;
+				public const short HongKong2Of5 = 17;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 19;
+				public const short Isbt128 = 19;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='MATRIX_2_OF_5']"
 				[Register ("MATRIX_2_OF_5")]
-				public const short Matrix2Of5 = (short) 18;
+				public const short Matrix2Of5 = 18;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='MaxiCode']"
 				[Register ("MaxiCode")]
-				public const short MaxiCode = (short) 30;
+				public const short MaxiCode = 30;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='NEC_2_OF_5']"
 				[Register ("NEC_2_OF_5")]
-				public const short Nec2Of5 = (short) 16;
+				public const short Nec2Of5 = 16;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='PDF417']"
 				[Register ("PDF417")]
-				public const short Pdf417 = (short) 24;
+				public const short Pdf417 = 24;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='QRCODE']"
 				[Register ("QRCODE")]
-				public const short Qrcode = (short) 28;
+				public const short Qrcode = 28;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='TLC39']"
 				[Register ("TLC39")]
-				public const short Tlc39 = (short) 27;
+				public const short Tlc39 = 27;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='Trioptic_Code']"
 				[Register ("Trioptic_Code")]
-				public const short TriopticCode = (short) 5;
+				public const short TriopticCode = 5;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.BarCodeType']/field[@name='UPDF']"
 				[Register ("UPDF")]
-				public const short Updf = (short) 25;
+				public const short Updf = 25;
 
 				/// <summary>
 				/// N3680 shares most numbers with EX25 but uses 26 for GS1_Composite_Codes, where
@@ -2806,15 +2806,15 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N3680.ScanMode']/field[@name='Software_Continue_Mode']"
 				[Register ("Software_Continue_Mode")]
-				public const short SoftwareContinueMode = (short) 5;
+				public const short SoftwareContinueMode = 5;
 
 				/// <summary>
 				/// Same three scan-mode values as EX25: 0, 5 and 6.
@@ -2914,91 +2914,91 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='GS1_128']"
 				[Register ("GS1_128")]
-				public const short Gs1128 = (short) 20;
+				public const short Gs1128 = 20;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='GSI_DATABAR_EXPANDED']"
 				[Register ("GSI_DATABAR_EXPANDED")]
-				public const short GsiDatabarExpanded = (short) 15;
+				public const short GsiDatabarExpanded = 15;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='GSI_DATABAR_LIMITED']"
 				[Register ("GSI_DATABAR_LIMITED")]
-				public const short GsiDatabarLimited = (short) 14;
+				public const short GsiDatabarLimited = 14;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='GSI_DATABAR_OMNIDIRECTIONAL']"
 				[Register ("GSI_DATABAR_OMNIDIRECTIONAL")]
-				public const short GsiDatabarOmnidirectional = (short) 13;
+				public const short GsiDatabarOmnidirectional = 13;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='HONG_KONG_2_OF_5']"
 				[Register ("HONG_KONG_2_OF_5")]
-				public const short HongKong2Of5 = (short) 17;
+				public const short HongKong2Of5 = 17;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 19;
+				public const short Isbt128 = 19;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='MATRIX_2_OF_5']"
 				[Register ("MATRIX_2_OF_5")]
-				public const short Matrix2Of5 = (short) 18;
+				public const short Matrix2Of5 = 18;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='NEC_2_OF_5']"
 				[Register ("NEC_2_OF_5")]
-				public const short Nec2Of5 = (short) 16;
+				public const short Nec2Of5 = 16;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='Plessey_Code']"
 				[Register ("Plessey_Code")]
-				public const short PlesseyCode = (short) 12;
+				public const short PlesseyCode = 12;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='TELEPEN']"
 				[Register ("TELEPEN")]
-				public const short Telepen = (short) 21;
+				public const short Telepen = 21;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='Trioptic_Code']"
 				[Register ("Trioptic_Code")]
-				public const short TriopticCode = (short) 5;
+				public const short TriopticCode = 5;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				/// <summary>
 				/// N4313 values run from 0 to 21, and every one is distinct.
@@ -3049,15 +3049,15 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.ScanMode']/field[@name='Hardware_Continue_Mode']"
 				[Register ("Hardware_Continue_Mode")]
-				public const short HardwareContinueMode = (short) 4;
+				public const short HardwareContinueMode = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N4313.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				/// <summary>
 				/// Differs from most groups: HardwareContinueMode is 4, and there is no
@@ -3158,119 +3158,119 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='AZTEC']"
 				[Register ("AZTEC")]
-				public const short Aztec = (short) 0;
+				public const short Aztec = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 1;
+				public const short Codabar = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='Codablock']"
 				[Register ("Codablock")]
-				public const short Codablock = (short) 27;
+				public const short Codablock = 27;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 2;
+				public const short Code11 = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 3;
+				public const short Code128 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODE32']"
 				[Register ("CODE32")]
-				public const short Code32 = (short) 34;
+				public const short Code32 = 34;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 4;
+				public const short Code39 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 6;
+				public const short Code93 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='Coupon']"
 				[Register ("Coupon")]
-				public const short Coupon = (short) 43;
+				public const short Coupon = 43;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='DATAMATRIX']"
 				[Register ("DATAMATRIX")]
-				public const short Datamatrix = (short) 8;
+				public const short Datamatrix = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 10;
+				public const short Ean13 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 9;
+				public const short Ean8 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='GS1_128']"
 				[Register ("GS1_128")]
-				public const short Gs1128 = (short) 47;
+				public const short Gs1128 = 47;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='GS1_Composite_Codes']"
 				[Register ("GS1_Composite_Codes")]
-				public const short GS1CompositeCodes = (short) 7;
+				public const short GS1CompositeCodes = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 11;
+				public const short Interleaved2Of5 = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 22;
+				public const short Isbt128 = 22;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='MATRIX_2_OF_5']"
 				[Register ("MATRIX_2_OF_5")]
-				public const short Matrix2Of5 = (short) 36;
+				public const short Matrix2Of5 = 36;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='MAXICODE']"
 				[Register ("MAXICODE")]
-				public const short Maxicode = (short) 12;
+				public const short Maxicode = 12;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 31;
+				public const short Msi = 31;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='PDF417']"
 				[Register ("PDF417")]
-				public const short Pdf417 = (short) 15;
+				public const short Pdf417 = 15;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='QRCODE']"
 				[Register ("QRCODE")]
-				public const short Qrcode = (short) 17;
+				public const short Qrcode = 17;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='RSS']"
 				[Register ("RSS")]
-				public const short Rss = (short) 18;
+				public const short Rss = 18;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='TELEPEN']"
 				[Register ("TELEPEN")]
-				public const short Telepen = (short) 40;
+				public const short Telepen = 40;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='TLC39']"
 				[Register ("TLC39")]
-				public const short Tlc39 = (short) 32;
+				public const short Tlc39 = 32;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='Trioptic_Code_39']"
 				[Register ("Trioptic_Code_39")]
-				public const short TriopticCode39 = (short) 33;
+				public const short TriopticCode39 = 33;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 19;
+				public const short Upca = 19;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='UPCE0']"
 				[Register ("UPCE0")]
-				public const short Upce0 = (short) 20;
+				public const short Upce0 = 20;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='UPCE1']"
 				[Register ("UPCE1")]
-				public const short Upce1 = (short) 21;
+				public const short Upce1 = 21;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.BarCodeType']/field[@name='UPDF']"
 				[Register ("UPDF")]
-				public const short Updf = (short) 13;
+				public const short Updf = 13;
 
 				/// <summary>
 				/// N6603 renumbers everything: AZTEC is 0 here but 31 elsewhere, CODE39 is 4 not 0,
@@ -3328,23 +3328,23 @@ namespace Com.Android.Scanner.Impl
 			public sealed class LightsMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.LightsMode']/field[@name='AIMER_ONLY']"
 				[Register ("AIMER_ONLY")]
-				public const int AimerOnly = (int) 1;
+				public const int AimerOnly = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.LightsMode']/field[@name='CONCURRENT']"
 				[Register ("CONCURRENT")]
-				public const int Concurrent = (int) 4;
+				public const int Concurrent = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.LightsMode']/field[@name='ILLUM_AIM_OFF']"
 				[Register ("ILLUM_AIM_OFF")]
-				public const int IllumAimOff = (int) 0;
+				public const int IllumAimOff = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.LightsMode']/field[@name='ILLUM_AIM_ON']"
 				[Register ("ILLUM_AIM_ON")]
-				public const int IllumAimOn = (int) 3;
+				public const int IllumAimOn = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.LightsMode']/field[@name='ILLUM_ONLY']"
 				[Register ("ILLUM_ONLY")]
-				public const int IllumOnly = (int) 2;
+				public const int IllumOnly = 2;
 
 				/// <summary>
 				/// Own member table for the sealed LightsMode wrapper.
@@ -3399,15 +3399,15 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.N6603.ScanMode']/field[@name='Software_Continue_Mode']"
 				[Register ("Software_Continue_Mode")]
-				public const short SoftwareContinueMode = (short) 5;
+				public const short SoftwareContinueMode = 5;
 
 				/// <summary>
 				/// Same three scan-mode values as EX25 and N3680.
@@ -3460,15 +3460,15 @@ namespace Com.Android.Scanner.Impl
 		public class OutputMode : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.OutputMode']/field[@name='API']"
 			[Register ("API")]
-			public const short Api = (short) 2;
+			public const short Api = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.OutputMode']/field[@name='DIRECT_INDICATION']"
 			[Register ("DIRECT_INDICATION")]
-			public const short DirectIndication = (short) 0;
+			public const short DirectIndication = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.OutputMode']/field[@name='VITUAL_KEY']"
 			[Register ("VITUAL_KEY")]
-			public const short VitualKey = (short) 1;
+			public const short VitualKey = 1;
 
 			/// <summary>
 			/// OutputMode values: DIRECT_INDICATION 0, VITUAL_KEY 1, API 2. They are short and
@@ -3567,139 +3567,139 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='AZTEC']"
 				[Register ("AZTEC")]
-				public const short Aztec = (short) 574;
+				public const short Aztec = 574;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='Bookland_EAN']"
 				[Register ("Bookland_EAN")]
-				public const short BooklandEAN = (short) 83;
+				public const short BooklandEAN = 83;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CHINESE_2_OF_5']"
 				[Register ("CHINESE_2_OF_5")]
-				public const short Chinese2Of5 = (short) 408;
+				public const short Chinese2Of5 = 408;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CLSI_Editing']"
 				[Register ("CLSI_Editing")]
-				public const short CLSIEditing = (short) 54;
+				public const short CLSIEditing = 54;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODE32']"
 				[Register ("CODE32")]
-				public const short Code32 = (short) 86;
+				public const short Code32 = 86;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='COUPON']"
 				[Register ("COUPON")]
-				public const short Coupon = (short) 85;
+				public const short Coupon = 85;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='DATAMATRIX']"
 				[Register ("DATAMATRIX")]
-				public const short Datamatrix = (short) 292;
+				public const short Datamatrix = 292;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='DISCRETE_2_OF_5']"
 				[Register ("DISCRETE_2_OF_5")]
-				public const short Discrete2Of5 = (short) 5;
+				public const short Discrete2Of5 = 5;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='EAN128']"
 				[Register ("EAN128")]
-				public const short Ean128 = (short) 14;
+				public const short Ean128 = 14;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='EMUL_EAN128']"
 				[Register ("EMUL_EAN128")]
-				public const short EmulEan128 = (short) 123;
+				public const short EmulEan128 = 123;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='GSI_DATABAR_14']"
 				[Register ("GSI_DATABAR_14")]
-				public const short GsiDatabar14 = (short) 338;
+				public const short GsiDatabar14 = 338;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='GSI_DATABAR_EXPANDED']"
 				[Register ("GSI_DATABAR_EXPANDED")]
-				public const short GsiDatabarExpanded = (short) 340;
+				public const short GsiDatabarExpanded = 340;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='GSI_DATABAR_LIMITED']"
 				[Register ("GSI_DATABAR_LIMITED")]
-				public const short GsiDatabarLimited = (short) 339;
+				public const short GsiDatabarLimited = 339;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 84;
+				public const short Isbt128 = 84;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='MATRIX_25_EN']"
 				[Register ("MATRIX_25_EN")]
-				public const short Matrix25En = (short) 618;
+				public const short Matrix25En = 618;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='MAXICODE']"
 				[Register ("MAXICODE")]
-				public const short Maxicode = (short) 294;
+				public const short Maxicode = 294;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='NOTIS_Editing']"
 				[Register ("NOTIS_Editing")]
-				public const short NOTISEditing = (short) 55;
+				public const short NOTISEditing = 55;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='PDF417']"
 				[Register ("PDF417")]
-				public const short Pdf417 = (short) 15;
+				public const short Pdf417 = 15;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='QRCODE']"
 				[Register ("QRCODE")]
-				public const short Qrcode = (short) 293;
+				public const short Qrcode = 293;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='TRIOPTIC']"
 				[Register ("TRIOPTIC")]
-				public const short Trioptic = (short) 13;
+				public const short Trioptic = 13;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='UPCE1']"
 				[Register ("UPCE1")]
-				public const short Upce1 = (short) 12;
+				public const short Upce1 = 12;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='UPDF']"
 				[Register ("UPDF")]
-				public const short Updf = (short) 227;
+				public const short Updf = 227;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.BarCodeType']/field[@name='UQR_EN']"
 				[Register ("UQR_EN")]
-				public const short UqrEn = (short) 573;
+				public const short UqrEn = 573;
 
 				/// <summary>
 				/// SE4500 numbers are not small indexes: AZTEC is 574, DATAMATRIX 292 and
@@ -3752,19 +3752,19 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.ScanMode']/field[@name='Presentation_Mode']"
 				[Register ("Presentation_Mode")]
-				public const short PresentationMode = (short) 1;
+				public const short PresentationMode = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE4500.ScanMode']/field[@name='Software_Continue_Mode']"
 				[Register ("Software_Continue_Mode")]
-				public const short SoftwareContinueMode = (short) 5;
+				public const short SoftwareContinueMode = 5;
 
 				/// <summary>
 				/// The only group with PresentationMode, at 1. It also has NormalMode 0,
@@ -3864,99 +3864,99 @@ namespace Com.Android.Scanner.Impl
 			public class BarCodeType : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='Bookland_EAN']"
 				[Register ("Bookland_EAN")]
-				public const short BooklandEAN = (short) 34;
+				public const short BooklandEAN = 34;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='Chinese_2_of_5']"
 				[Register ("Chinese_2_of_5")]
-				public const short Chinese2Of5 = (short) 38;
+				public const short Chinese2Of5 = 38;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CLSI_Editing']"
 				[Register ("CLSI_Editing")]
-				public const short CLSIEditing = (short) 42;
+				public const short CLSIEditing = 42;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CODABAR']"
 				[Register ("CODABAR")]
-				public const short Codabar = (short) 7;
+				public const short Codabar = 7;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CODE11']"
 				[Register ("CODE11")]
-				public const short Code11 = (short) 10;
+				public const short Code11 = 10;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CODE128']"
 				[Register ("CODE128")]
-				public const short Code128 = (short) 8;
+				public const short Code128 = 8;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CODE39']"
 				[Register ("CODE39")]
-				public const short Code39 = (short) 0;
+				public const short Code39 = 0;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='CODE93']"
 				[Register ("CODE93")]
-				public const short Code93 = (short) 9;
+				public const short Code93 = 9;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='Coupon']"
 				[Register ("Coupon")]
-				public const short Coupon = (short) 35;
+				public const short Coupon = 35;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='Discrete_2_of_5']"
 				[Register ("Discrete_2_of_5")]
-				public const short Discrete2Of5 = (short) 37;
+				public const short Discrete2Of5 = 37;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='EAN13']"
 				[Register ("EAN13")]
-				public const short Ean13 = (short) 3;
+				public const short Ean13 = 3;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='EAN8']"
 				[Register ("EAN8")]
-				public const short Ean8 = (short) 4;
+				public const short Ean8 = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='EAN_128']"
 				[Register ("EAN_128")]
-				public const short Ean128 = (short) 36;
+				public const short Ean128 = 36;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='INTERLEAVED_2_OF_5']"
 				[Register ("INTERLEAVED_2_OF_5")]
-				public const short Interleaved2Of5 = (short) 6;
+				public const short Interleaved2Of5 = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='ISBT_128']"
 				[Register ("ISBT_128")]
-				public const short Isbt128 = (short) 19;
+				public const short Isbt128 = 19;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='MSI']"
 				[Register ("MSI")]
-				public const short Msi = (short) 11;
+				public const short Msi = 11;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='NOTIS_Editing']"
 				[Register ("NOTIS_Editing")]
-				public const short NOTISEditing = (short) 43;
+				public const short NOTISEditing = 43;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='RSS_14']"
 				[Register ("RSS_14")]
-				public const short Rss14 = (short) 39;
+				public const short Rss14 = 39;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='RSS_Expanded']"
 				[Register ("RSS_Expanded")]
-				public const short RSSExpanded = (short) 41;
+				public const short RSSExpanded = 41;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='RSS_Limited']"
 				[Register ("RSS_Limited")]
-				public const short RSSLimited = (short) 40;
+				public const short RSSLimited = 40;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='Trioptic_Code']"
 				[Register ("Trioptic_Code")]
-				public const short TriopticCode = (short) 5;
+				public const short TriopticCode = 5;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='UPCA']"
 				[Register ("UPCA")]
-				public const short Upca = (short) 1;
+				public const short Upca = 1;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='UPCE']"
 				[Register ("UPCE")]
-				public const short Upce = (short) 2;
+				public const short Upce = 2;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.BarCodeType']/field[@name='UPC_E1']"
 				[Register ("UPC_E1")]
-				public const short UpcE1 = (short) 33;
+				public const short UpcE1 = 33;
 
 				/// <summary>
 				/// SE965 values mostly match HSE4750 (Bookland_EAN 34, Coupon 35, EAN_128 36) and
@@ -4008,15 +4008,15 @@ namespace Com.Android.Scanner.Impl
 			public class ScanMode : global::Java.Lang.Object {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.ScanMode']/field[@name='Delay_Scan_Mode']"
 				[Register ("Delay_Scan_Mode")]
-				public const short DelayScanMode = (short) 6;
+				public const short DelayScanMode = 6;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.ScanMode']/field[@name='Hardware_Continue_Mode']"
 				[Register ("Hardware_Continue_Mode")]
-				public const short HardwareContinueMode = (short) 4;
+				public const short HardwareContinueMode = 4;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.SE965.ScanMode']/field[@name='Normal_Mode']"
 				[Register ("Normal_Mode")]
-				public const short NormalMode = (short) 0;
+				public const short NormalMode = 0;
 
 				/// <summary>
 				/// Like N4313: HardwareContinueMode 4 and no SoftwareContinueMode.
@@ -4069,23 +4069,23 @@ namespace Com.Android.Scanner.Impl
 		public class TerminalChar : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TerminalChar']/field[@name='CHAR_ENTER']"
 			[Register ("CHAR_ENTER")]
-			public const short CharEnter = (short) 0;
+			public const short CharEnter = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TerminalChar']/field[@name='CHAR_NULL']"
 			[Register ("CHAR_NULL")]
-			public const short CharNull = (short) 3;
+			public const short CharNull = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TerminalChar']/field[@name='CHAR_OK']"
 			[Register ("CHAR_OK")]
-			public const short CharOk = (short) 4;
+			public const short CharOk = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TerminalChar']/field[@name='CHAR_SPACE']"
 			[Register ("CHAR_SPACE")]
-			public const short CharSpace = (short) 1;
+			public const short CharSpace = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TerminalChar']/field[@name='CHAR_TAB']"
 			[Register ("CHAR_TAB")]
-			public const short CharTab = (short) 2;
+			public const short CharTab = 2;
 
 			/// <summary>
 			/// TerminalChar values: CHAR_ENTER 0, CHAR_SPACE 1, CHAR_TAB 2, CHAR_NULL 3, CHAR_OK 4.
@@ -4137,11 +4137,11 @@ namespace Com.Android.Scanner.Impl
 		public class TransmitOut : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TransmitOut']/field[@name='TRSMIT_NONE']"
 			[Register ("TRSMIT_NONE")]
-			public const int TrsmitNone = (int) 0;
+			public const int TrsmitNone = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.android.scanner.impl']/class[@name='ReaderManager.TransmitOut']/field[@name='TRSMIT_TYPE']"
 			[Register ("TRSMIT_TYPE")]
-			public const int TrsmitType = (int) 1;
+			public const int TrsmitType = 1;
 
 			/// <summary>
 			/// TransmitOut holds int constants, TRSMIT_NONE 0 and TRSMIT_TYPE 1. They match the int
