@@ -1616,18 +1616,15 @@ namespace Com.Android.Scanner.Impl {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				// GetType() rather than typeof(IbarcodescannerStub) makes the Java object match
-				// the runtime subclass. Overrides of the abstract scanner methods can then be
-				// reached from Java.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				// The handle is set before FinishCreateInstance runs because that call receives
-				// this object and needs it already tied to its Java instance. Swapping the two
-				// steps would hand an object with no handle into the Java construction step.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
+			// GetType() rather than typeof(IbarcodescannerStub) makes the Java object match
+			// the runtime subclass. Overrides of the abstract scanner methods can then be
+			// reached from Java.
+			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			// The handle is set before FinishCreateInstance runs because that call receives
+			// this object and needs it already tied to its Java instance. Swapping the two
+			// steps would hand an object with no handle into the Java construction step.
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 	}
